@@ -9,7 +9,7 @@ public class GameSettings : MonoBehaviour {
 	public static bool MEDICAL_CAR = true;
 	public static bool LANDMINE_EXPLODE = false;
 	public static bool INJURED_GRUNTS = false;
-	const string gameName = "game4x4Real";
+	const string gameName = game4x4Real;
 	protected static int[] oneStar = new int[] {
 			12,
 			20,
