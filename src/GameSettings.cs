@@ -124,6 +124,6 @@ public class GameSettings : MonoBehaviour {
 		return gameName;
 	}
 	public static bool isGame(string name) {
-		return gameName == name ? true : false;
+		return gameName == name;
 	}
 }
